@@ -1,0 +1,23 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class NewBehaviourScript : MonoBehaviour {
+    public NewBehaviourScript() {
+        ran = 1;
+    }
+    public virtual void Start () {
+    }
+
+    public virtual void Update () {
+        var num = ran;
+        // Velocity is a copy, so x is edited locally and the whole vector written back; y and z
+        // keep their physics values.
+        var vector = player.gameObject.GetComponent<Rigidbody>().velocity;
+        vector.x = num;
+        player.gameObject.GetComponent<Rigidbody>().velocity = vector;
+    }
+
+    public virtual void Main () {
+    }
+
+}
