@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public partial class NewBehaviourScript {
+	public int ran;
+	public GameObject player;
+}
