@@ -9,11 +9,10 @@ public partial class NewBehaviourScript : MonoBehaviour {
     }
 
     public virtual void Update () {
-        var num = ran;
         // Velocity is a copy, so x is edited locally and the whole vector written back; y and z
         // keep their physics values.
         var vector = player.gameObject.GetComponent<Rigidbody>().velocity;
-        vector.x = num;
+        vector.x = ran;
         player.gameObject.GetComponent<Rigidbody>().velocity = vector;
     }
 
