@@ -2,9 +2,6 @@ using UnityEngine;
 [System.Serializable]
 public class NewBehaviourScript1 : MonoBehaviour {
 
-
-	public NewBehaviourScript1 () {
-	}
 	public virtual void Start () {
 		
 	}
